@@ -247,6 +247,9 @@ namespace goegoe
 
 		private void ChangeImage()
 		{
+			// Release the bitmaps being replaced.
+			this._formBitmap1?.Dispose();
+			this._formBitmap2?.Dispose();
 			/// 必勝
 			if (CharaMode == 0)
 			{
