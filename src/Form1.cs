@@ -52,9 +52,9 @@ namespace goegoe
 		{
 			// The character is drawn P1 pixels down. The bubble is drawn P2 pixels right, and only
 			// while SpeakMode is 1.
-			e.Graphics.DrawImage((Image)this._formBitmap1, 0, P1);
+			e.Graphics.DrawImage(this._formBitmap1, 0, P1);
 			if (SpeakMode == 1)
-				e.Graphics.DrawImage((Image)this._formBitmap2, P2, 0);
+				e.Graphics.DrawImage(this._formBitmap2, P2, 0);
 		}
 
 		private void Form1_MouseDown(object sender, MouseEventArgs e)
@@ -93,7 +93,7 @@ namespace goegoe
 			// S returns to 0 after the last line, so the lines repeat in file order, one per 5000
 			// ms tick.
 			if (S >= array.Count) S = 0;
-			label1.Text = ((string)(array[S]));
+			label1.Text = array[S];
 			S++;
 		}
 
@@ -102,8 +102,7 @@ namespace goegoe
 		{
 			int desktopHeight;
 			int desktopWidth;
-			Rectangle r = Screen.PrimaryScreen.Bounds;
-			desktopHeight = r.Height;
+			desktopHeight = Screen.PrimaryScreen.Bounds.Height;
 			desktopWidth = Screen.PrimaryScreen.Bounds.Width;
 
 			// Each 50 ms tick moves D pixels per axis: with D = 1 that is 20 px per second.
@@ -159,7 +158,6 @@ namespace goegoe
 			array = new StringCollection();
 			// The path is relative to the working directory, and the text is decoded as Shift_JIS.
 			StreamReader sr = new StreamReader("serifu.txt", Encoding.GetEncoding("Shift_JIS"));
-			int i = 0;
 			while (true)
 			{
 				string row = sr.ReadLine();
@@ -169,7 +167,6 @@ namespace goegoe
 				}
 				// Blank lines are kept and shown as empty speech.
 				array.Add(row);
-				i = i + 1;
 			}
 			sr.Close();
 		}
