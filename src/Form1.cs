@@ -22,8 +22,8 @@ namespace goegoe
 		int D = 1;
 		int InvFlagX = 1;
 		int InvFlagY = 1;
-		int S = 0;
-		private StringCollection array;
+		int SerifuIndex = 0;
+		private StringCollection serifu;
 
 		public Form1()
 		{
@@ -89,12 +89,12 @@ namespace goegoe
 
 		private void timer2_Tick(object sender, EventArgs e)
 		{
-			if (array == null || array.Count == 0) return;
-			// S returns to 0 after the last line, so the lines repeat in file order, one per 5000
-			// ms tick.
-			if (S >= array.Count) S = 0;
-			label1.Text = array[S];
-			S++;
+			if (serifu == null || serifu.Count == 0) return;
+			// SerifuIndex returns to 0 after the last line, so the lines repeat in file order, one
+			// per 5000 ms tick.
+			if (SerifuIndex >= serifu.Count) SerifuIndex = 0;
+			label1.Text = serifu[SerifuIndex];
+			SerifuIndex++;
 		}
 
 		/// 速度（移動）
@@ -155,7 +155,7 @@ namespace goegoe
 
 		private void Read()
 		{
-			array = new StringCollection();
+			serifu = new StringCollection();
 			// The path is relative to the working directory, and the text is decoded as Shift_JIS.
 			StreamReader sr = new StreamReader("serifu.txt", Encoding.GetEncoding("Shift_JIS"));
 			while (true)
@@ -166,7 +166,7 @@ namespace goegoe
 					break;
 				}
 				// Blank lines are kept and shown as empty speech.
-				array.Add(row);
+				serifu.Add(row);
 			}
 			sr.Close();
 		}
