@@ -10,16 +10,16 @@ namespace goegoe
 	public partial class Form1 : Form
 	{
 		Point mousePoint;
-		private Bitmap _formBitmap1;
-		private Bitmap _formBitmap2;
+		private Bitmap _charaBitmap;
+		private Bitmap _bubbleBitmap;
 		private static int Speed = 10;
-		int P1 = 100;
-		int P2 = 200;
+		int CharaTop = 100;
+		int BubbleLeft = 200;
 		int MoveMode;
 		int SpeakMode = 1;
 		int CharaMode;
 		int SizeMode = 1;
-		int D = 1;
+		int Step = 1;
 		int InvFlagX = 1;
 		int InvFlagY = 1;
 		int SerifuIndex = 0;
@@ -50,11 +50,11 @@ namespace goegoe
 		//paintイベント
 		private void Form1_Paint(object sender, PaintEventArgs e)
 		{
-			// The character is drawn P1 pixels down. The bubble is drawn P2 pixels right, and only
-			// while SpeakMode is 1.
-			e.Graphics.DrawImage(this._formBitmap1, 0, P1);
+			// The character is drawn CharaTop pixels down. The bubble is drawn BubbleLeft pixels
+			// right, and only while SpeakMode is 1.
+			e.Graphics.DrawImage(this._charaBitmap, 0, CharaTop);
 			if (SpeakMode == 1)
-				e.Graphics.DrawImage(this._formBitmap2, P2, 0);
+				e.Graphics.DrawImage(this._bubbleBitmap, BubbleLeft, 0);
 		}
 
 		private void Form1_MouseDown(object sender, MouseEventArgs e)
@@ -105,16 +105,16 @@ namespace goegoe
 			desktopHeight = Screen.PrimaryScreen.Bounds.Height;
 			desktopWidth = Screen.PrimaryScreen.Bounds.Width;
 
-			// Each 50 ms tick moves D pixels per axis: with D = 1 that is 20 px per second.
+			// Each 50 ms tick moves Step pixels per axis: with Step = 1 that is 20 px per second.
 			// MoveMode 3 matches no branch, so the form stands still.
 			if (MoveMode == 0)
 			{
 
 				// The direction flips only after an edge has been crossed, so the form can
-				// overshoot by D pixels.
+				// overshoot by Step pixels.
 				if (this.Left < 0) InvFlagX = 1;
 				if (this.Right > desktopWidth) InvFlagX = -1;
-				this.Left += InvFlagX * D;
+				this.Left += InvFlagX * Step;
 			
 			}
 			if (MoveMode == 1)
@@ -122,10 +122,10 @@ namespace goegoe
 
 				if (this.Top < 0) InvFlagY = 1;
 				if (this.Bottom > desktopHeight) InvFlagY = -1;
-				this.Top += InvFlagY * D;
+				this.Top += InvFlagY * Step;
 				if (this.Left < 0) InvFlagX = 1;
 				if (this.Right > desktopWidth) InvFlagX = -1;
-				this.Left += InvFlagX * D;
+				this.Left += InvFlagX * Step;
 
 			}
 			if (MoveMode == 2)
@@ -133,7 +133,7 @@ namespace goegoe
 
 				if (this.Left < 0) InvFlagX = 1;
 				if (this.Right > desktopWidth) InvFlagX = -1;
-				this.Left += InvFlagX * D;
+				this.Left += InvFlagX * Step;
 
 			}
 
@@ -245,46 +245,46 @@ namespace goegoe
 		private void ChangeImage()
 		{
 			// Release the bitmaps being replaced.
-			this._formBitmap1?.Dispose();
-			this._formBitmap2?.Dispose();
+			this._charaBitmap?.Dispose();
+			this._bubbleBitmap?.Dispose();
 			/// 必勝
 			if (CharaMode == 0)
 			{
 				if (this.SizeMode == 0)
-					this._formBitmap1 = new Bitmap("hisshou.bmp");
+					this._charaBitmap = new Bitmap("hisshou.bmp");
 				else
-					this._formBitmap1 = new Bitmap("hisshou_mini.bmp");
+					this._charaBitmap = new Bitmap("hisshou_mini.bmp");
 			}
 			/// 普通
 			if (CharaMode == 1)
 			{
 				if (this.SizeMode == 0)
-					this._formBitmap1 = new Bitmap("goegoe.bmp");
+					this._charaBitmap = new Bitmap("goegoe.bmp");
 				else
-					this._formBitmap1 = new Bitmap("goegoe_mini.bmp");
+					this._charaBitmap = new Bitmap("goegoe_mini.bmp");
 			}
 			/// 困った
 			if (CharaMode == 2)
 			{
 				if (this.SizeMode == 0)
-					this._formBitmap1 = new Bitmap("komatta.bmp");
+					this._charaBitmap = new Bitmap("komatta.bmp");
 				else
-					this._formBitmap1 = new Bitmap("komatta_mini.bmp");
+					this._charaBitmap = new Bitmap("komatta_mini.bmp");
 			}
 			if (this.SizeMode == 0)
-				this._formBitmap2 = new Bitmap("fukiddasi.bmp");
+				this._bubbleBitmap = new Bitmap("fukiddasi.bmp");
 			else
-				this._formBitmap2 = new Bitmap("fukiddasi_mini.bmp");
+				this._bubbleBitmap = new Bitmap("fukiddasi_mini.bmp");
 
 			// The colour must match TransparencyKey so the bitmap backgrounds disappear.
-			this._formBitmap1.MakeTransparent(Color.White);
-			this._formBitmap2.MakeTransparent(Color.White);
+			this._charaBitmap.MakeTransparent(Color.White);
+			this._bubbleBitmap.MakeTransparent(Color.White);
 
 			// The small layout halves the offsets, label box and font.
 			if (SizeMode == 0)
 			{
-				P1 = 100;
-				P2 = 200;
+				CharaTop = 100;
+				BubbleLeft = 200;
 				this.Size = new System.Drawing.Size(540, 320);
 				this.label1.Location = new System.Drawing.Point(260, 64);
 				this.label1.Size = new System.Drawing.Size(240, 60);
@@ -292,8 +292,8 @@ namespace goegoe
 			}
 			else
 			{
-				P1 = 50;
-				P2 = 100;
+				CharaTop = 50;
+				BubbleLeft = 100;
 				this.Size = new System.Drawing.Size(280, 160);
 				this.label1.Location = new System.Drawing.Point(130, 32);
 				this.label1.Size = new System.Drawing.Size(120, 30);
